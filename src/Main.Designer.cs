@@ -334,6 +334,7 @@ namespace TelteRio
             this.ClientSelect.Name = "ClientSelect";
             this.ClientSelect.Size = new System.Drawing.Size(264, 21);
             this.ClientSelect.TabIndex = 4;
+            this.ClientSelect.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
             // 
             // label2
             // 

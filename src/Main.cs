@@ -108,12 +108,14 @@ namespace TelteRio
             ClientSelect.SelectedIndex = Options.IsInline ? 0 : 1;
             PrioritySummer.Checked = Options.TowardsSummer;
             PriorityWinter.Checked = !Options.TowardsSummer;
+            Paused.Checked = Options.StartPaused;
             TexFolder.Checked = true;
 
             // The cast relies on the three MissingTexBehaviour items staying in the same order as
-            // the MissingTexturesBehaviour values.
+            // the MissingTexturesBehaviour values. DefaultMonthList has no data source, so its month
+            // is selected by item, not by value.
             MissingTexBehaviour.SelectedIndex = (int)Options.MissingTextureBehaviour;
-            DefaultMonthList.SelectedValue = Enum.GetName(typeof(Months), Options.DefaultTexture);
+            DefaultMonthList.SelectedItem = Enum.GetName(typeof(Months), Options.DefaultTexture);
             Orbiter.Init();
             string scns = Path.Combine(Options.OrbiterPath, "Scenarios");
             var subdirs = Miscallenous.GetAllDirectories(scns);
