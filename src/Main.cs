@@ -387,7 +387,7 @@ namespace TelteRio
                                 MessageBox.Show("Critical error: Scenario not found.", "IOExeption", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 Debug.CriticalError(new IOException("Scenario not found"));
                                 Application.Exit();
-                                break;
+                                return;
                             }
                             Orbiter.Scenario = commands[i];
                             break;
@@ -397,7 +397,7 @@ namespace TelteRio
                             {
                                 // Parsing rejects month names that are not in Months. Such a value
                                 // is logged and the remaining options are still processed.
-                                Enum.Parse(typeof(Months), commands[i]);
+                                Options.OverridenMonth = (Months)Enum.Parse(typeof(Months), commands[i]);
                                 Options.IsMonthOverriden = true;
                             }
                             catch (Exception exc)
