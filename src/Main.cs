@@ -366,6 +366,9 @@ namespace TelteRio
             /////// Command line initialisation //////
 #region CMDinit
 
+            // Mono raises Shown again each time the form comes back after a launch, which would
+            // launch the command line's scenario over and over: it is carried out once.
+            Shown -= Main_Shown;
             string[] commands = Environment.GetCommandLineArgs();
 
             // commands[0] is the program's own path, so any further argument switches to
