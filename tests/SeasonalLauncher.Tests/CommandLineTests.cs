@@ -9,27 +9,55 @@ namespace SeasonalLauncher.Tests
 {
     public class CommandLineTests
     {
-        [Fact]
-        public void QuickSimWithAnOverridingMonthCopiesItsTextureAndCloses()
+        private string folder;
+
+        /// <summary>
+        /// Starts the built launcher as the README does, in a folder whose config.ini names a
+        /// trial Orbiter folder with January's and July's textures, and waits for the stand-in's
+        /// log.
+        /// </summary>
+        private Process Start(string scenario, string options)
         {
-            string folder = Trial.Create("[Textures]\n");
+            folder = Trial.Create("[Textures]\n");
             File.AppendAllText("config.ini", "January=" + Trial.AddTexture(Months.January) + "\nJuly=" + Trial.AddTexture(Months.July) + "\n");
-            var start = new ProcessStartInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SeasonalLauncher.exe"),
-                "-s \"" + Path.Combine(folder, "orb", "Scenarios", "Docking.scn") + "\" -m January -x")
+            var launcher = Process.Start(new ProcessStartInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SeasonalLauncher.exe"),
+                "-s \"" + Path.Combine(folder, "orb", "Scenarios", scenario) + "\" " + options)
             {
                 WorkingDirectory = folder,
                 UseShellExecute = false
-            };
-            using (var launcher = Process.Start(start))
+            });
+            for (int i = 0; i < 600 && !File.Exists(Log); i++)
+                Thread.Sleep(100);
+            return launcher;
+        }
+
+        private string Log
+        {
+            get { return Path.Combine(folder, "orb", "Orbiter.log"); }
+        }
+
+        [Fact]
+        public void QuickSimWithAnOverridingMonthCopiesItsTextureAndCloses()
+        {
+            using (var launcher = Start("Docking.scn", "-m January -x"))
                 Assert.True(launcher.WaitForExit(60000), "the launcher did not close by itself");
 
-            // The launcher does not wait for the stand-in in quick-sim mode.
-            string log = Path.Combine(folder, "orb", "Orbiter.log");
-            for (int i = 0; i < 100 && !File.Exists(log); i++)
-                Thread.Sleep(100);
-            Assert.Contains("-s \"Docking\"", File.ReadAllText(log));
+            Assert.Contains("-s \"Docking\"", File.ReadAllText(Log));
             Assert.Equal(new[] { Path.Combine(folder, "orb", "Textures", "Earth", "January.tex") },
                 Directory.GetFiles(Path.Combine(folder, "orb", "Textures"), "*", SearchOption.AllDirectories));
+        }
+
+        [Fact]
+        public void WithoutQuickSimTheScenarioIsLaunchedOncePaused()
+        {
+            using (var launcher = Start("Launch.scn", "-p"))
+            {
+                // The window comes back once the stand-in exits; the launch must not repeat.
+                Thread.Sleep(3000);
+                Assert.False(launcher.HasExited);
+                launcher.Kill();
+            }
+            Assert.Equal(new[] { "orbiter_ng.exe -s \"Launch\" paused=True found=True" }, File.ReadAllLines(Log));
         }
     }
 }
