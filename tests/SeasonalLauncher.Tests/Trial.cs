@@ -14,13 +14,13 @@ namespace SeasonalLauncher.Tests
     /// </summary>
     internal static class Trial
     {
-        public static readonly string Stand = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory,
+        public static readonly string StandInFolder = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory,
             "..", "..", "..", "..", "..", "stubs", "Orbiter", "trial"));
 
         public static string Create(string config = "")
         {
             string folder = Path.Combine(Path.GetTempPath(), "launcher-" + Guid.NewGuid().ToString("N"));
-            Copy(Stand, Path.Combine(folder, "orb"));
+            Copy(StandInFolder, Path.Combine(folder, "orb"));
             Directory.SetCurrentDirectory(folder);
             File.WriteAllText("config.ini", "[SeasonalLauncher]\nOrbiterPath=" + Path.Combine(folder, "orb") + "\n" + config);
             return folder;
