@@ -104,22 +104,19 @@ namespace TelteRio
             // the path empty.
             OrbiterPath = ini.Read("OrbiterPath");
             var tmp = ini.Read("MissingTextureBehaviour", "TextureOptions");
-            var behaviour = MissingTexturesBehaviour.UseDefault;
-            Enum.TryParse(tmp, out behaviour);
-            MissingTextureBehaviour = behaviour;
+            // A failed TryParse sets its result to false or the first value, so each default is
+            // given only when the key is missing or unreadable.
+            MissingTexturesBehaviour behaviour;
+            MissingTextureBehaviour = Enum.TryParse(tmp, out behaviour) ? behaviour : MissingTexturesBehaviour.UseDefault;
 
             tmp = ini.Read("DefaultMonth", "TextureOptions");
-            var month2 = Months.July;
-            Enum.TryParse(tmp, out month2);
-            DefaultTexture = month2;
+            Months month2;
+            DefaultTexture = Enum.TryParse(tmp, out month2) ? month2 : Months.July;
 
-            bool temp = true;
-            bool.TryParse(ini.Read("TowardsSummer", "TextureOptions"), out temp);
-            TowardsSummer = temp;
+            bool temp;
+            TowardsSummer = bool.TryParse(ini.Read("TowardsSummer", "TextureOptions"), out temp) ? temp : true;
 
-            temp = true;
-            bool.TryParse(ini.Read("Inline"), out temp);
-            IsInline = temp;
+            IsInline = bool.TryParse(ini.Read("Inline"), out temp) ? temp : true;
 
             temp = false;
             bool.TryParse(ini.Read("StartPaused"), out temp);

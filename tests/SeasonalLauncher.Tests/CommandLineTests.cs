@@ -57,7 +57,7 @@ namespace SeasonalLauncher.Tests
                 Assert.False(launcher.HasExited);
                 launcher.Kill();
             }
-            Assert.Equal(new[] { "orbiter_ng.exe -s \"Launch\" paused=True found=True" }, File.ReadAllLines(Log));
+            Assert.Equal(new[] { "orbiter.exe -s \"Launch\" paused=True found=True" }, File.ReadAllLines(Log));
         }
     }
 }

@@ -36,7 +36,7 @@ namespace SeasonalLauncher.Tests
         [Fact]
         public void LaunchCopiesTheMonthsTextureAndStartsTheClient()
         {
-            Prepare("Inline=True\nStartPaused=True\n", Months.January, Months.July);
+            Prepare("Inline=True\nStartPaused=True\n[TextureOptions]\nMissingTextureBehaviour=LeaveDefault\n", Months.January, Months.July);
             var events = new List<CopyEventArgs>();
             Program.MainWindow.CopyFile.EventCopyHandler += (sender, e) => events.Add(e);
 

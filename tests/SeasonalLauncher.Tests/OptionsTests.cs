@@ -39,6 +39,18 @@ namespace SeasonalLauncher.Tests
         }
 
         [Fact]
+        public void MissingOrUnreadableSettingsTakeTheirDefaults()
+        {
+            Trial.Create("Inline=\n[TextureOptions]\nDefaultMonth=Juillet\n");
+            Options.Init();
+            Options.Load();
+            Assert.True(Options.IsInline);
+            Assert.True(Options.TowardsSummer);
+            Assert.Equal(MissingTexturesBehaviour.UseDefault, Options.MissingTextureBehaviour);
+            Assert.Equal(Months.July, Options.DefaultTexture);
+        }
+
+        [Fact]
         public void TextureIsAddedOnlyWhenDefinedAndNewThenModified()
         {
             Trial.Create();
