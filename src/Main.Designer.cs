@@ -296,7 +296,7 @@ namespace TelteRio
             this.MissingTexBehaviour.Name = "MissingTexBehaviour";
             this.MissingTexBehaviour.Size = new System.Drawing.Size(208, 21);
             this.MissingTexBehaviour.TabIndex = 1;
-            this.MissingTexBehaviour.SelectedIndexChanged += new System.EventHandler(this.comboBox2_SelectedIndexChanged);
+            this.MissingTexBehaviour.SelectedIndexChanged += new System.EventHandler(this.MissingTexBehaviour_SelectedIndexChanged);
             // 
             // label5
             // 
@@ -334,7 +334,7 @@ namespace TelteRio
             this.ClientSelect.Name = "ClientSelect";
             this.ClientSelect.Size = new System.Drawing.Size(264, 21);
             this.ClientSelect.TabIndex = 4;
-            this.ClientSelect.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.ClientSelect.SelectedIndexChanged += new System.EventHandler(this.ClientSelect_SelectedIndexChanged);
             // 
             // label2
             // 
@@ -507,7 +507,7 @@ namespace TelteRio
             this.MonthList.Name = "MonthList";
             this.MonthList.Size = new System.Drawing.Size(204, 21);
             this.MonthList.TabIndex = 0;
-            this.MonthList.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged_1);
+            this.MonthList.SelectedIndexChanged += new System.EventHandler(this.MonthList_SelectedIndexChanged);
             // 
             // Icons
             // 

@@ -189,7 +189,7 @@ namespace TelteRio
         #endregion
         #region Options
 
-        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void ClientSelect_SelectedIndexChanged(object sender, EventArgs e)
         {
             Options.IsInline = ClientSelect.SelectedIndex == 0;
         }
@@ -229,7 +229,7 @@ namespace TelteRio
             tabControl1.SelectedIndex = 0;
         }
 
-        private void comboBox1_SelectedIndexChanged_1(object sender, EventArgs e)
+        private void MonthList_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (MonthList.SelectedIndex == -1)
                 return;
@@ -251,7 +251,7 @@ namespace TelteRio
 
         private void AddSeasonTexture_Click(object sender, EventArgs e)
         {
-            // The mode is taken from the button text set in comboBox1_SelectedIndexChanged_1, so
+            // The mode is taken from the button text set in MonthList_SelectedIndexChanged, so
             // those "Add"/"Modify" strings must stay identical.
             if (AddSeasonTexture.Text == "Add")
             {
@@ -322,7 +322,7 @@ namespace TelteRio
             Options.TowardsSummer = PrioritySummer.Checked;
         }
 
-        private void comboBox2_SelectedIndexChanged(object sender, EventArgs e)
+        private void MissingTexBehaviour_SelectedIndexChanged(object sender, EventArgs e)
         {
             Options.MissingTextureBehaviour = (MissingTexturesBehaviour)MissingTexBehaviour.SelectedIndex;
         }
