@@ -83,7 +83,6 @@ namespace TelteRio
             StartPaused = false;
 
             //Workaround for smooth update
-            var fullpath = File.ReadAllText(fConfig);
             // File.ReadAllText throws if config.ini is missing, so the file must exist before Init
             // is called.
             File.WriteAllText(fConfig, File.ReadAllText(fConfig).Replace("[TelteRio]", "[SeasonalLauncher]"));
@@ -110,15 +109,14 @@ namespace TelteRio
             MissingTextureBehaviour = Enum.TryParse(tmp, out behaviour) ? behaviour : MissingTexturesBehaviour.UseDefault;
 
             tmp = ini.Read("DefaultMonth", "TextureOptions");
-            Months month2;
-            DefaultTexture = Enum.TryParse(tmp, out month2) ? month2 : Months.July;
+            Months defaultMonth;
+            DefaultTexture = Enum.TryParse(tmp, out defaultMonth) ? defaultMonth : Months.July;
 
             bool temp;
             TowardsSummer = bool.TryParse(ini.Read("TowardsSummer", "TextureOptions"), out temp) ? temp : true;
 
             IsInline = bool.TryParse(ini.Read("Inline"), out temp) ? temp : true;
 
-            temp = false;
             bool.TryParse(ini.Read("StartPaused"), out temp);
             StartPaused = temp;
         }
