@@ -19,6 +19,6 @@ namespace AOSP
         /// <summary>
         /// The speed so far, in kilobytes per second.
         /// </summary>
-        public double TimeToTransfer { get; set; }
+        public double KilobytesPerSecond { get; set; }
     }
 }

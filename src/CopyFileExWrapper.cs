@@ -41,7 +41,7 @@ namespace AOSP
                         Percent = total == 0 ? 100 : done * 100.0 / total,
                         bytesTransferred = done,
                         TotalBytes = total,
-                        TimeToTransfer = done / 1024.0 / Math.Max(watch.Elapsed.TotalSeconds, 0.001)
+                        KilobytesPerSecond = done / 1024.0 / Math.Max(watch.Elapsed.TotalSeconds, 0.001)
                     });
                 } while (read > 0 && done < total);
             }

@@ -32,7 +32,7 @@ namespace TelteRio
         }
         private void CopyFile_EventCopyHandler(CopyFileExWrapper sender, CopyEventArgs e)
         {
-            double time = Math.Round(e.TimeToTransfer, 2);
+            double speed = Math.Round(e.KilobytesPerSecond, 2);
             ProgressBar.Value = (int)e.Percent;
             string transfered;
             // Sizes are scaled by powers of 1024 and rounded to two decimals. For example, 1536
@@ -58,7 +58,7 @@ namespace TelteRio
                 copyMessage,
                 transfered,
                 total,
-                (time / 1024.0));
+                (speed / 1024.0));
             // Copy progress is reported on the UI thread during StartSimulation. Without pumping
             // messages here, the status text and progress bar would not repaint until the copy
             // ends.
